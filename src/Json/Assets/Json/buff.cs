@@ -1,0 +1,8 @@
+public class buff
+{
+    //变量
+	public int ID;
+	public string name;
+	public string monsterID;
+
+}
